@@ -12,7 +12,7 @@ public class Tests
         var output = new StringWriter();
         Console.SetOut(output);
         Assembly.Load("SimpleAdditionExample").EntryPoint.Invoke(null, new object[] { new[] { "1", "2" } });
-        Assert.Equal("The result is : 20", output.ToString().TrimEnd());
+        Assert.Equal("The result is : 20" + Environment.NewLine, output.ToString());
     }
 
     [Fact]
