@@ -1,4 +1,4 @@
-#:project ../001_CobraCoreerte37894eea0c27eef85f3
+#:project ../Cobra.Core
 using Cobra.Core_ert_e37894eea0c27eef85f3313e9ef90c8c;
 
 System.Console.WriteLine(CompileTimeInfo.CobraPath);
